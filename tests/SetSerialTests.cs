@@ -11,7 +11,7 @@ public class SetSerialTests
     static ComSetting NewSetting(double lon, double lat, int zoom)
     {
         var setting = (ComSetting)Activator.CreateInstance(typeof(ComSetting), true);
-        GC.SuppressFinalize(setting); // its finalizer would write set.config at exit
+        GC.SuppressFinalize(setting); // the finalizer saves the singleton, which tests leave unset
         setting.Lon = lon;
         setting.Lat = lat;
         setting.Zoom = zoom;
