@@ -25,7 +25,7 @@ namespace RemoteDebug.DataSerial
         private static string setPath = exePath + "set.config";
 
         //写入set.config
-        public static void writeSetting(ComSetting comSeting)
+        public static void writeSetting(ComSetting comSetting)
         {
             XmlDocument doc = new XmlDocument();
             if (File.Exists(setPath))
@@ -35,13 +35,13 @@ namespace RemoteDebug.DataSerial
                 // An existing file must already hold /set/Lon, /set/Lat and /set/Zoom; only their
                 // text is replaced.
                 XmlNode node_Lon = doc.SelectSingleNode("/set/Lon");
-                node_Lon.InnerText = comSeting.Lon.ToString();
+                node_Lon.InnerText = comSetting.Lon.ToString();
 
                 XmlNode node_Lat = doc.SelectSingleNode("/set/Lat");
-                node_Lat.InnerText = comSeting.Lat.ToString();
+                node_Lat.InnerText = comSetting.Lat.ToString();
 
                 XmlNode node_Zoom = doc.SelectSingleNode("/set/Zoom");
-                node_Zoom.InnerText = comSeting.Zoom.ToString();
+                node_Zoom.InnerText = comSetting.Zoom.ToString();
                 
             }
             else
@@ -50,7 +50,7 @@ namespace RemoteDebug.DataSerial
                 // them back.
                 string str = string.Format("<?xml version='1.0' encoding='utf-8' ?>" +
                     "<set><Lon>{0}</Lon><Lat>{1}</Lat><Zoom>{2}</Zoom>" +
-                    "</set>", comSeting.Lon,comSeting.Lat, comSeting.Zoom);
+                    "</set>", comSetting.Lon,comSetting.Lat, comSetting.Zoom);
                 doc.LoadXml(str);
             }
 
